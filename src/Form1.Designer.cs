@@ -197,7 +197,9 @@ namespace Simple_Text_Editor {
                 Interaction.MsgBox("Please add some text!");
                 return;
             }
+            System.Drawing.Printing.PrintController pc = PrintDocument1.PrintController;
             PrintPreviewDialog1.ShowDialog();
+            PrintDocument1.PrintController = pc;
         }
 
         private void PrintDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e) {
@@ -237,7 +239,9 @@ namespace Simple_Text_Editor {
                 Interaction.MsgBox("Please add some text!");
                 return;
             }
+            System.Drawing.Printing.PrintController pc = PrintDocument1.PrintController;
             PrintPreviewDialog1.ShowDialog();
+            PrintDocument1.PrintController = pc;
         }
 
         private void PrintToolStripMenuItem1_Click(object sender, System.EventArgs e) {
