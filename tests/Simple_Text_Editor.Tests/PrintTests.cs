@@ -8,7 +8,7 @@ namespace Simple_Text_Editor.Tests {
                 form.Show();
                 foreach (System.Windows.Forms.ToolStripMenuItem item in new[] { form.PrintPreviewToolStripMenuItem, form.PrintPreviewToolStripMenuItem1 }) {
                     string message = null;
-                    System.Collections.Generic.List<System.Windows.Forms.Form> shown = Dialogs.Answer(item, delegate(System.Windows.Forms.Form dialog) {
+                    System.Collections.Generic.List<System.Windows.Forms.Form> shown = Dialogs.Answer(item.PerformClick, delegate(System.Windows.Forms.Form dialog) {
                         message = (string)dialog.GetType().GetProperty("UIAMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog);
                         dialog.Close();
                     });
@@ -24,7 +24,7 @@ namespace Simple_Text_Editor.Tests {
                 form.Show();
                 form.RichTextBox1.Text = "Some text";
                 foreach (System.Windows.Forms.ToolStripMenuItem item in new[] { form.PrintPreviewToolStripMenuItem, form.PrintPreviewToolStripMenuItem1 }) {
-                    System.Collections.Generic.List<System.Windows.Forms.Form> shown = Dialogs.Answer(item, delegate(System.Windows.Forms.Form dialog) {
+                    System.Collections.Generic.List<System.Windows.Forms.Form> shown = Dialogs.Answer(item.PerformClick, delegate(System.Windows.Forms.Form dialog) {
                         dialog.Close();
                     });
                     Xunit.Assert.Equal(new System.Windows.Forms.Form[] { form.PrintPreviewDialog1 }, shown);
@@ -40,7 +40,7 @@ namespace Simple_Text_Editor.Tests {
                 form.Show();
                 form.RichTextBox1.Text = "Printed by the editor";
                 foreach (System.Windows.Forms.ToolStripMenuItem[] items in new[] { new[] { form.PrintPreviewToolStripMenuItem, form.PrintToolStripMenuItem }, new[] { form.PrintPreviewToolStripMenuItem1, form.PrintToolStripMenuItem1 } }) {
-                    Dialogs.Answer(items[0], delegate(System.Windows.Forms.Form dialog) {
+                    Dialogs.Answer(items[0].PerformClick, delegate(System.Windows.Forms.Form dialog) {
                         dialog.Close();
                     });
                     System.DateTime start = System.DateTime.UtcNow;
