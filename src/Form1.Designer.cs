@@ -94,6 +94,7 @@ namespace Simple_Text_Editor {
             catch (System.Exception ex) {
                 ProjectData.SetProjectError(ex);
                 System.Exception exi = ex;
+                Interaction.MsgBox(exi.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -202,9 +203,21 @@ namespace Simple_Text_Editor {
             PrintDocument1.PrintController = pc;
         }
 
+        private int printedChars;
+
         private void PrintDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e) {
             System.Drawing.Font ft = new System.Drawing.Font("arial", 16.0F, System.Drawing.FontStyle.Regular);
-            e.Graphics.DrawString(RichTextBox1.Text, ft, System.Drawing.Brushes.Black, 100, 100);
+            System.Drawing.StringFormat sf = new System.Drawing.StringFormat(System.Drawing.StringFormatFlags.LineLimit);
+            int chars, lines;
+            e.Graphics.MeasureString(RichTextBox1.Text.Substring(printedChars), ft, e.MarginBounds.Size, sf, out chars, out lines);
+            e.Graphics.DrawString(RichTextBox1.Text.Substring(printedChars, chars), ft, System.Drawing.Brushes.Black, e.MarginBounds, sf);
+            printedChars += chars;
+            e.HasMorePages = printedChars < RichTextBox1.Text.Length;
+            if (!e.HasMorePages) {
+                printedChars = 0;
+            }
+            sf.Dispose();
+            ft.Dispose();
         }
 
         private void PrintToolStripMenuItem_Click(object sender, System.EventArgs e) {
@@ -227,6 +240,7 @@ namespace Simple_Text_Editor {
             catch (System.Exception ex) {
                 ProjectData.SetProjectError(ex);
                 System.Exception exi = ex;
+                Interaction.MsgBox(exi.Message);
                 ProjectData.ClearProjectError();
             }
         }

@@ -43,6 +43,12 @@ namespace Simple_Text_Editor.Tests {
             return found;
         }
 
+        // The text of a message box; null for any other window.
+        internal static string Message(System.Windows.Forms.Form dialog) {
+            System.Reflection.PropertyInfo message = dialog.GetType().GetProperty("UIAMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return message == null ? null : (string)message.GetValue(dialog);
+        }
+
         internal static void Press(System.Windows.Forms.Form dialog, string button) {
             System.Linq.Enumerable.Single(Find<System.Windows.Forms.Button>(dialog), b => b.Text == button).PerformClick();
         }

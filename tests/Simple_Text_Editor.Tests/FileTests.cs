@@ -2,14 +2,22 @@ namespace Simple_Text_Editor.Tests {
 
     public class FileTests {
 
-        private static void ChooseFile(System.Windows.Forms.ToolStripItem item, string path, string button, System.Action afterwards = null) {
+        // Chooses the file in the dialog that the item opens; returns the message that the editor shows after it, if any.
+        private static string ChooseFile(System.Windows.Forms.ToolStripItem item, string path, string button, System.Action afterwards = null) {
+            string message = null;
             Dialogs.Answer(item.PerformClick, delegate(System.Windows.Forms.Form dialog) {
+                message = Dialogs.Message(dialog);
+                if (message != null) {
+                    dialog.Close();
+                    return;
+                }
                 System.Linq.Enumerable.Single(Dialogs.Find<System.Windows.Forms.ComboBox>(dialog), c => c.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown).Text = path;
                 Dialogs.Press(dialog, button);
                 if (afterwards != null) {
                     afterwards();
                 }
             });
+            return message;
         }
 
         [Xunit.Fact]
@@ -43,6 +51,11 @@ namespace Simple_Text_Editor.Tests {
                 form.NewToolStripMenuItem.PerformClick();
                 ChooseFile(form.OpenToolStripMenuItem, path, "Open");
                 Xunit.Assert.Equal("Kept on disk", form.RichTextBox1.Text.TrimEnd());
+                // The chosen folder is gone before the editor writes: nothing is saved, and the user is told.
+                string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+                System.IO.Directory.CreateDirectory(folder);
+                string message = ChooseFile(form.SaveToolStripMenuItem, System.IO.Path.Combine(folder, "lost.rtf"), "Save", delegate { System.IO.Directory.Delete(folder); });
+                Xunit.Assert.Contains("lost.rtf", message);
             }
         }
     }

@@ -9,7 +9,7 @@ namespace Simple_Text_Editor.Tests {
                 foreach (System.Windows.Forms.ToolStripMenuItem item in new[] { form.PrintPreviewToolStripMenuItem, form.PrintPreviewToolStripMenuItem1 }) {
                     string message = null;
                     System.Collections.Generic.List<System.Windows.Forms.Form> shown = Dialogs.Answer(item.PerformClick, delegate(System.Windows.Forms.Form dialog) {
-                        message = (string)dialog.GetType().GetProperty("UIAMessage", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog);
+                        message = Dialogs.Message(dialog);
                         dialog.Close();
                     });
                     Xunit.Assert.Single(shown);
@@ -38,7 +38,8 @@ namespace Simple_Text_Editor.Tests {
             string folder = System.IO.Path.Combine(System.Environment.GetEnvironmentVariable("HOME"), "PDF");
             using (Simple_Text_Editor.Form1 form = new Simple_Text_Editor.Form1()) {
                 form.Show();
-                form.RichTextBox1.Text = "Printed by the editor";
+                // Longer than a page: the last line is on a later page.
+                form.RichTextBox1.Text = "Printed by the editor" + string.Concat(System.Linq.Enumerable.Repeat("\nmore text", 60)) + "\nthe last line";
                 foreach (System.Windows.Forms.ToolStripMenuItem[] items in new[] { new[] { form.PrintPreviewToolStripMenuItem, form.PrintToolStripMenuItem }, new[] { form.PrintPreviewToolStripMenuItem1, form.PrintToolStripMenuItem1 } }) {
                     Dialogs.Answer(items[0].PerformClick, delegate(System.Windows.Forms.Form dialog) {
                         dialog.Close();
@@ -46,7 +47,7 @@ namespace Simple_Text_Editor.Tests {
                     System.DateTime start = System.DateTime.UtcNow;
                     items[1].PerformClick();
                     string text = "";
-                    while (!text.Contains("Printed by the editor") && System.DateTime.UtcNow < start.AddSeconds(30)) {
+                    while (!text.Contains("the last line") && System.DateTime.UtcNow < start.AddSeconds(30)) {
                         System.Threading.Thread.Sleep(500);
                         foreach (string pdf in System.IO.Directory.Exists(folder) ? System.IO.Directory.GetFiles(folder, "*.pdf") : new string[0]) {
                             if (System.IO.File.GetLastWriteTimeUtc(pdf) > start) {
@@ -57,6 +58,7 @@ namespace Simple_Text_Editor.Tests {
                         }
                     }
                     Xunit.Assert.Contains("Printed by the editor", text);
+                    Xunit.Assert.Contains("the last line", text);
                 }
             }
         }
