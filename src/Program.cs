@@ -5,7 +5,7 @@ namespace Simple_Text_Editor {
         [System.STAThread()]
         private static void Main() {
             System.Windows.Forms.Application.EnableVisualStyles();
-            System.Windows.Forms.Application.Run(new Form1());
+            System.Windows.Forms.Application.Run(new Simple_Text_Editor.Form1());
         }
     }
 }
