@@ -59,7 +59,6 @@ namespace Simple_Text_Editor {
             }
             catch (System.Exception ex) {
                 ProjectData.SetProjectError(ex);
-                System.Exception exi = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -74,7 +73,6 @@ namespace Simple_Text_Editor {
             }
             catch (System.Exception ex) {
                 ProjectData.SetProjectError(ex);
-                System.Exception exi = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -93,8 +91,7 @@ namespace Simple_Text_Editor {
             }
             catch (System.Exception ex) {
                 ProjectData.SetProjectError(ex);
-                System.Exception exi = ex;
-                Interaction.MsgBox(exi.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
@@ -114,7 +111,6 @@ namespace Simple_Text_Editor {
             }
             catch (System.Exception ex) {
                 ProjectData.SetProjectError(ex);
-                System.Exception exi = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -130,7 +126,6 @@ namespace Simple_Text_Editor {
             }
             catch (System.Exception ex) {
                 ProjectData.SetProjectError(ex);
-                System.Exception exi = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -145,7 +140,6 @@ namespace Simple_Text_Editor {
             }
             catch (System.Exception ex) {
                 ProjectData.SetProjectError(ex);
-                System.Exception exi = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -160,7 +154,6 @@ namespace Simple_Text_Editor {
             }
             catch (System.Exception ex) {
                 ProjectData.SetProjectError(ex);
-                System.Exception exi = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -239,8 +232,7 @@ namespace Simple_Text_Editor {
             }
             catch (System.Exception ex) {
                 ProjectData.SetProjectError(ex);
-                System.Exception exi = ex;
-                Interaction.MsgBox(exi.Message);
+                Interaction.MsgBox(ex.Message);
                 ProjectData.ClearProjectError();
             }
         }
